@@ -1,0 +1,129 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using ComponentFactory.Krypton.Toolkit;
+using System;
+using System.Drawing;
+using System.Resources;
+using System.Windows.Forms;
+
+public sealed class ButtonPanel : UserControl
+{
+	private EventHandler clickHandler;
+
+	private IContainer components;
+
+	private KryptonButton button;
+
+	public ButtonPanel()
+	{
+		InitializeComponent();
+		// Replaces the placeholder text set in InitializeComponent.
+		button.Text = (StringResources.GetLocalizedString183());
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		if (disposing && components != null)
+		{
+			components.Dispose();
+		}
+		base.Dispose(disposing);
+	}
+
+	private void InitializeComponent()
+	{
+		button = new KryptonButton();
+		SuspendLayout();
+		button.Dock = DockStyle.Fill;
+		button.Location = new Point(0, 0);
+		button.Name = ResourceKeys.vz(-905935212);
+		button.Size = new Size(273, 56);
+		button.StateCommon.Back.ImageStyle = PaletteImageStyle.CenterMiddle;
+		button.StateCommon.Border.Color1 = Color.Black;
+		button.StateCommon.Border.Draw = InheritBool.True;
+		button.StateCommon.Border.DrawBorders = PaletteDrawBorders.All;
+		button.StateCommon.Content.ShortText.Color1 = Color.White;
+		button.StateCommon.Content.ShortText.Font = new Font(ResourceKeys.vz(-905931386), 14f, FontStyle.Bold, GraphicsUnit.Point, 204);
+		button.StateNormal.Back.Image = ImageResources.GetImage065();
+		button.StatePressed.Back.Image = ImageResources.GetImage063();
+		button.StateTracking.Back.Image = ImageResources.GetImage064();
+		button.TabIndex = 1;
+		button.Values.Text = ResourceKeys.vz(-905935202);
+		button.Click += new EventHandler(OnButtonClick);
+		AutoScaleDimensions = new SizeF(6f, 13f);
+		AutoScaleMode = AutoScaleMode.Font;
+		Controls.Add(button);
+		Name = ResourceKeys.vz(-905936534);
+		Size = new Size(273, 56);
+		ResumeLayout(false);
+	}
+
+	/// <summary>
+	/// Lock-free add that retries until no other thread swapped the handler list between the read
+	/// and the write, so no concurrent change is lost.
+	/// </summary>
+	public void AddClickHandler(EventHandler handler)
+	{
+		EventHandler eventHandler = clickHandler;
+		EventHandler eventHandler2;
+		do
+		{
+			eventHandler2 = eventHandler;
+			EventHandler value = (EventHandler)Delegate.Combine(eventHandler2, handler);
+			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref clickHandler, value, eventHandler2);
+		}
+		while ((object)eventHandler != eventHandler2);
+	}
+
+	public void RemoveClickHandler(EventHandler handler)
+	{
+		EventHandler eventHandler = clickHandler;
+		EventHandler eventHandler2;
+		do
+		{
+			eventHandler2 = eventHandler;
+			EventHandler value = (EventHandler)Delegate.Remove(eventHandler2, handler);
+			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref clickHandler, value, eventHandler2);
+		}
+		while ((object)eventHandler != eventHandler2);
+	}
+
+	/// <summary>
+	/// Handlers get the inner button as sender and null event args.
+	/// </summary>
+	private void OnButtonClick(object sender, EventArgs e)
+	{
+		if (clickHandler != null)
+		{
+			clickHandler(button, null);
+		}
+	}
+
+	public override string Text
+	{
+		get
+		{
+			return button.Text;
+		}
+		set
+		{
+			button.Text = (value);
+		}
+	}
+
+	/// <summary>
+	/// Also set on the base so the panel's font-based scaling follows the button text.
+	/// </summary>
+	public override Font Font
+	{
+		get
+		{
+			return button.StateCommon.Content.ShortText.Font;
+		}
+		set
+		{
+			button.StateCommon.Content.ShortText.Font = value;
+			base.Font = value;
+		}
+	}
+}
