@@ -44,7 +44,7 @@ public sealed partial class InfoPanel : UserControl
 
 	public KryptonLabel CaptionLabel;
 
-	private StatusButton statusButton;
+	private ButtonPanel statusButton;
 
 	public Label captionLabel;
 

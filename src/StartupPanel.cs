@@ -52,7 +52,7 @@ public sealed partial class StartupPanel : UserControl
 
     private Label label21;
 
-    private StatusButton kryptonPanel1;
+    private ButtonPanel kryptonPanel1;
 
     private ListView listView1;
 
@@ -245,9 +245,9 @@ public sealed partial class StartupPanel : UserControl
             StartupPanel.SHGetSpecialFolderPath(IntPtr.Zero, stringBuilder, 24, false);
             path = stringBuilder.ToString();
         }
-        // The search pattern is "*.lnk", so of the three extensions tested below, in practice only
-        // .lnk files reach it.
-        foreach (string text in Directory.GetFiles(path, "*.lnk"))
+        // Every file is read, so a shortcut that was disabled by renaming it to .url is listed
+        // again and can be enabled.
+        foreach (string text in Directory.GetFiles(path))
         {
             if (Path.GetExtension(text) == ".lnk" || Path.GetExtension(text) == ".dat" || Path.GetExtension(text) == ".url")
             {
@@ -548,7 +548,7 @@ public sealed partial class StartupPanel : UserControl
         this.label19 = new Label();
         this.label20 = new Label();
         this.label21 = new Label();
-        this.kryptonPanel1 = new StatusButton();
+        this.kryptonPanel1 = new ButtonPanel();
         this.listView1 = new ListView();
         this.columnHeader1 = new ColumnHeader();
         this.columnHeader2 = new ColumnHeader();
