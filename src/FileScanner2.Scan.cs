@@ -5,6 +5,8 @@ using Microsoft.Win32;
 
 public sealed partial class FileScanner2
 {
+	private const string SharedDllsKey = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\SharedDLLs";
+
 	public void AddLogHandler(FileLogHandler handler)
 	{
 		FileLogHandler current = logHandler;
@@ -38,7 +40,7 @@ public sealed partial class FileScanner2
 
 	public override string KeyPath()
 	{
-		return "HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\SharedDLLs";
+		return "HKEY_LOCAL_MACHINE\\" + SharedDllsKey;
 	}
 
 	/// <summary>
@@ -49,17 +51,19 @@ public sealed partial class FileScanner2
 	{
 		try
 		{
-			using (RegistryKey registryKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\SharedDLLs"))
+			using (RegistryKey registryKey = Registry.LocalMachine.OpenSubKey(SharedDllsKey))
 			{
 				if (registryKey == null)
 				{
 					return;
 				}
 				gs().bsq(registryKey.Name);
+				string[] roots = brp();
+				string[] folders = brq();
 				foreach (string text in registryKey.GetValueNames())
 				{
 					logHandler(text);
-					if (!Common.FileExists(text, brp(), brq()))
+					if (!Common.FileExists(text, roots, folders))
 					{
 						resultHandler("Missing shared file", registryKey.Name, text, dp.System);
 					}

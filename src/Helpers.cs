@@ -46,6 +46,20 @@ namespace Helper
 		}
 
 		/// <summary>
+		/// A text that starts with a quote gives what stands between its quotes; any other text
+		/// is given back as it is.
+		/// </summary>
+		public static string Unquote(string text)
+		{
+			if (!text.StartsWith("\""))
+			{
+				return text;
+			}
+			int end = text.IndexOf('"', 1);
+			return end > 0 ? text.Substring(1, end - 1) : text.Trim('"');
+		}
+
+		/// <summary>
 		/// Expands environment variables and drops quotes and arguments: a quoted path is taken
 		/// as it stands between its quotes, an unquoted one is tried whole and then cut at each
 		/// space from the right. A bare name is looked up in the folders; a path on a root that
@@ -53,12 +67,7 @@ namespace Helper
 		/// </summary>
 		private static bool Exists(string path, string[] roots, string[] folders, Predicate<string> test)
 		{
-			string text = Environment.ExpandEnvironmentVariables(path).Trim();
-			if (text.StartsWith("\""))
-			{
-				int end = text.IndexOf('"', 1);
-				text = end > 0 ? text.Substring(1, end - 1) : text.Trim('"');
-			}
+			string text = Unquote(Environment.ExpandEnvironmentVariables(path).Trim());
 			for (int cut = text.Length; cut > 0; cut = text.LastIndexOf(' ', cut - 1))
 			{
 				string candidate = text.Substring(0, cut).Trim();

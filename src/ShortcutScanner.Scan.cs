@@ -49,6 +49,8 @@ public sealed partial class ShortcutScanner
 	{
 		try
 		{
+			string[] roots = brp();
+			string[] folders = brq();
 			foreach (Environment.SpecialFolder special in new Environment.SpecialFolder[] { Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolder.CommonDesktopDirectory, Environment.SpecialFolder.StartMenu, Environment.SpecialFolder.CommonStartMenu })
 			{
 				string folder = Environment.GetFolderPath(special);
@@ -65,7 +67,7 @@ public sealed partial class ShortcutScanner
 					{
 						target = info.getTarget();
 					}
-					if (!string.IsNullOrEmpty(target) && !Common.FileExists(target, brp(), brq()) && !Common.DirExists(target, brp(), brq()))
+					if (!string.IsNullOrEmpty(target) && !Common.FileExists(target, roots, folders) && !Common.DirExists(target, roots, folders))
 					{
 						resultHandler("Broken shortcut", shortcut, target, dp.User);
 					}

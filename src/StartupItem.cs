@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using Helper;
 
 public enum EntryKind
 {
@@ -106,8 +107,7 @@ public sealed class StartupItem
 		text = text.Trim();
 		if (text.StartsWith("\""))
 		{
-			int end = text.IndexOf('"', 1);
-			return end > 0 ? text.Substring(1, end - 1) : text.Trim('"');
+			return Common.Unquote(text);
 		}
 		int exe = text.IndexOf(".exe", StringComparison.OrdinalIgnoreCase);
 		return exe > 0 ? text.Substring(0, exe + ".exe".Length) : text;

@@ -92,10 +92,6 @@ namespace ComponentFactory.Krypton.Toolkit
 
         private void Apply()
         {
-            if (StateCommon == null || shown == null)
-            {
-                return;
-            }
             BackgroundImage = shown.Back.Image ?? StateNormal.Back.Image ?? StateCommon.Back.Image;
             BackgroundImageLayout = StateCommon.Back.ImageStyle == PaletteImageStyle.CenterMiddle ? ImageLayout.Center : ImageLayout.Stretch;
             if (StateCommon.Border.Draw == InheritBool.True)
