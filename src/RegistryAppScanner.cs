@@ -122,18 +122,25 @@ public sealed class RegistryAppScanner : RegistryScanner
 		{
 			return;
 		}
-		foreach (string text in registryKey.GetValueNames())
+		try
 		{
-			// Count <= 100 allows adds at counts 0 through 100, so the list stops at 101 names.
-			if (FoundKeys.Count <= 100)
+			foreach (string text in registryKey.GetValueNames())
 			{
-				FoundKeys.Add(text);
+				// Count <= 100 allows adds at counts 0 through 100, so the list stops at 101 names.
+				if (FoundKeys.Count <= 100)
+				{
+					FoundKeys.Add(text);
+				}
+				itemFoundHandler(text);
+				if (!Common.DirExists(text, brp(), brq()))
+				{
+					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey.Name, text, dp.System);
+				}
 			}
-			itemFoundHandler(text);
-			if (!Common.DirExists(text, brp(), brq()))
-			{
-				itemMissingHandler(StringResources.GetLocalizedString038(), registryKey.Name, text, dp.System);
-			}
+		}
+		finally
+		{
+			registryKey.Close();
 		}
 	}
 
@@ -144,53 +151,61 @@ public sealed class RegistryAppScanner : RegistryScanner
 		{
 			return;
 		}
-		string[] subKeyNames = registryKey.GetSubKeyNames();
-		string[] array = subKeyNames;
-		foreach (string text in array)
+		try
 		{
-			RegistryKey registryKey2 = registryKey.OpenSubKey(text);
-			if (registryKey2 == null)
+			string[] subKeyNames = registryKey.GetSubKeyNames();
+			string[] array = subKeyNames;
+			foreach (string text in array)
 			{
-				continue;
-			}
-			string text2 = registryKey2.ToString();
-			if (FoundKeys.Count <= 100)
-			{
-				FoundKeys.Add(text2);
-			}
-			itemFoundHandler(text2);
-			// A missing value converts to 0 and the entry is scanned. A non-numeric value throws
-			// and ends the whole scan.
-			int num = Convert.ToInt32(registryKey2.GetValue(ResourceKeys.vz(-905930345)));
-			// Skipped subkeys are still counted as found.
-			if (num == 1)
-			{
-				continue;
-			}
-			string value = registryKey2.GetValue(string.Empty) as string;
-			string text3 = registryKey2.GetValue(ResourceKeys.vz(-905930251)) as string;
-			// With no default value, the entry is reported with the subkey path and an empty
-			// value.
-			if (string.IsNullOrEmpty(value))
-			{
-				itemMissingHandler(StringResources.GetLocalizedString037(), registryKey2.ToString(), string.Empty, dp.System);
-				continue;
-			}
-			// Without the second value, the default value alone must name an existing file.
-			// Otherwise SearchPath on the default value or on the subkey name decides.
-			if (string.IsNullOrEmpty(text3))
-			{
-				if (Common.FileExists(value, brp(), brq()) || Common.FileExists(value, brp(), brq()))
+				using (RegistryKey registryKey2 = registryKey.OpenSubKey(text))
 				{
-					continue;
+					if (registryKey2 == null)
+					{
+						continue;
+					}
+					string text2 = registryKey2.ToString();
+					if (FoundKeys.Count <= 100)
+					{
+						FoundKeys.Add(text2);
+					}
+					itemFoundHandler(text2);
+					// A missing value converts to 0 and the entry is scanned. A non-numeric value throws
+					// and ends the whole scan.
+					int num = Convert.ToInt32(registryKey2.GetValue(ResourceKeys.vz(-905930345)));
+					// Skipped subkeys are still counted as found.
+					if (num == 1)
+					{
+						continue;
+					}
+					string value = registryKey2.GetValue(string.Empty) as string;
+					string text3 = registryKey2.GetValue(ResourceKeys.vz(-905930251)) as string;
+					// With no default value, the entry is reported with the subkey path and an empty
+					// value.
+					if (string.IsNullOrEmpty(value))
+					{
+						itemMissingHandler(StringResources.GetLocalizedString037(), registryKey2.ToString(), string.Empty, dp.System);
+						continue;
+					}
+					// Without the second value, the default value alone must name an existing file.
+					// Otherwise SearchPath on the default value or on the subkey name decides.
+					if (string.IsNullOrEmpty(text3))
+					{
+						if (Common.FileExists(value, brp(), brq()) || Common.FileExists(value, brp(), brq()))
+						{
+							continue;
+						}
+					}
+					else if (Common.SearchPath(value, text3) || (Common.SearchPath(text, text3)))
+					{
+						continue;
+					}
+					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey2.Name, string.Empty, dp.System);
 				}
 			}
-			else if (Common.SearchPath(value, text3) || (Common.SearchPath(text, text3)))
-			{
-				continue;
-			}
-			itemMissingHandler(StringResources.GetLocalizedString038(), registryKey2.Name, string.Empty, dp.System);
 		}
-		registryKey.Close();
+		finally
+		{
+			registryKey.Close();
+		}
 	}
 }

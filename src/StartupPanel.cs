@@ -291,27 +291,33 @@ public sealed partial class StartupPanel : UserControl
                 else if (Path.GetExtension(location) == ".lnk" || Path.GetExtension(location) == ".url")
                 {
                     ExecutableInfo shellLink = new ExecutableInfo(location);
-                    // For shortcuts, the version details come from the shortcut's target rather
-                    // than from the .lnk or .url file itself.
-                    FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(shellLink.getTarget());
-                    this.label21.Text = versionInfo.CompanyName;
-                    this.label13.Text = versionInfo.ProductName;
-                    this.label20.Text = versionInfo.FileDescription;
-                    this.label19.Text = versionInfo.FileVersion;
-                    this.label18.Text = shellLink.getTarget();
-                    if (string.IsNullOrEmpty(shellLink.getArguments()))
+                    try
                     {
-                        this.label11.Visible = false;
-                        this.label10.Visible = false;
+                        // For shortcuts, the version details come from the shortcut's target rather
+                        // than from the .lnk or .url file itself.
+                        FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(shellLink.getTarget());
+                        this.label21.Text = versionInfo.CompanyName;
+                        this.label13.Text = versionInfo.ProductName;
+                        this.label20.Text = versionInfo.FileDescription;
+                        this.label19.Text = versionInfo.FileVersion;
+                        this.label18.Text = shellLink.getTarget();
+                        if (string.IsNullOrEmpty(shellLink.getArguments()))
+                        {
+                            this.label11.Visible = false;
+                            this.label10.Visible = false;
+                        }
+                        else
+                        {
+                            this.label10.Visible = true;
+                            this.label11.Visible = true;
+                            this.label10.Text = shellLink.getArguments();
+                        }
                     }
-                    else
+                    finally
                     {
-                        this.label10.Visible = true;
-                        this.label11.Visible = true;
-                        this.label10.Text = shellLink.getArguments();
+                        // Dispose is reached also when the target cannot be read.
+                        shellLink.Dispose();
                     }
-                    // Dispose is reached only if nothing above it throws.
-                    shellLink.Dispose();
                 }
                 else
                 {
@@ -400,9 +406,7 @@ public sealed partial class StartupPanel : UserControl
                         {
                             // A startup-folder entry is switched off by renaming its extension
                             // from .lnk to .url, so "Startup\Foo.lnk" becomes "Startup\Foo.url".
-                            // The Replace removes every occurrence of the extension text in the
-                            // full path, not only the trailing one.
-                            string destFileName = Path.GetFullPath(location).Replace(Path.GetExtension(location), string.Empty) + ".url";
+                            string destFileName = Path.ChangeExtension(Path.GetFullPath(location), ".url");
                             File.Move(location, destFileName);
                         }
                     }
@@ -437,6 +441,7 @@ public sealed partial class StartupPanel : UserControl
         catch (Exception ex)
         {
             Console.WriteLine(ex.Message);
+            MessageBox.Show(ex.Message);
         }
         finally
         {
@@ -478,7 +483,7 @@ public sealed partial class StartupPanel : UserControl
                         {
                             // Enabling reverses the rename, turning "Startup\Foo.url" back into
                             // "Startup\Foo.lnk". A file that is not .url is left untouched.
-                            text2 = Path.GetFullPath(text).Replace(Path.GetExtension(text), string.Empty) + ".lnk";
+                            text2 = Path.ChangeExtension(Path.GetFullPath(text), ".lnk");
                             File.Move(text, text2);
                         }
                     }
@@ -509,6 +514,7 @@ public sealed partial class StartupPanel : UserControl
         catch (Exception ex)
         {
             Console.WriteLine(ex.Message);
+            MessageBox.Show(ex.Message);
         }
         finally
         {

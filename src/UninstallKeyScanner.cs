@@ -125,23 +125,32 @@ public sealed class UninstallKeyScanner : RegistryScanner
 			return;
 		}
 		gs().bsq(ResourceKeys.vz(-905930856) + rootKey.Name + ResourceKeys.vz(-905930724));
-		string[] subKeyNames = rootKey.GetSubKeyNames();
-		string[] array = subKeyNames;
-		foreach (string text in array)
+		try
 		{
-			// Seven fixed names and one built from LabelNameNoSpace are never checked or counted
-			// as found.
-			if (text != ResourceKeys.vz(-905930637) && text != ResourceKeys.vz(-905930685) && text != ResourceKeys.vz(-905930670) && text != ResourceKeys.vz(-905930592) && text != ResourceKeys.vz(-905930956) && text != ResourceKeys.vz(-905930569) && text != ResourceKeys.vz(-905930612) && text != string.Format(ResourceKeys.vz(-905930600), Setup.LabelSetup.LabelNameNoSpace))
+			string[] subKeyNames = rootKey.GetSubKeyNames();
+			string[] array = subKeyNames;
+			foreach (string text in array)
 			{
-				// Opened writable. Without write access this throws and the scan stops.
-				if (IsEmptyKey(rootKey.OpenSubKey(text, true)))
+				// Seven fixed names and one built from LabelNameNoSpace are never checked or counted
+				// as found.
+				if (text != ResourceKeys.vz(-905930637) && text != ResourceKeys.vz(-905930685) && text != ResourceKeys.vz(-905930670) && text != ResourceKeys.vz(-905930592) && text != ResourceKeys.vz(-905930956) && text != ResourceKeys.vz(-905930569) && text != ResourceKeys.vz(-905930612) && text != string.Format(ResourceKeys.vz(-905930600), Setup.LabelSetup.LabelNameNoSpace))
 				{
-					// The reported path is the root key name, a separator and the subkey name.
-					keyMissingHandler(StringResources.GetLocalizedString041(), rootKey.Name + ResourceKeys.vz(-905930518) + text, string.Empty, dp.User);
+					// Opened writable. Without write access this throws and the scan stops.
+					using (RegistryKey subKey = rootKey.OpenSubKey(text, true))
+					{
+						if (IsEmptyKey(subKey))
+						{
+							// The reported path is the root key name, a separator and the subkey name.
+							keyMissingHandler(StringResources.GetLocalizedString041(), rootKey.Name + ResourceKeys.vz(-905930518) + text, string.Empty, dp.User);
+						}
+					}
 				}
 			}
 		}
-		rootKey.Close();
+		finally
+		{
+			rootKey.Close();
+		}
 	}
 
 	/// <summary>
