@@ -57,15 +57,15 @@ public sealed partial class FileScanner2
 				{
 					return;
 				}
-				gs().bsq(registryKey.Name);
-				string[] roots = brp();
-				string[] folders = brq();
+				GetScanner().SetCurrentPath(registryKey.Name);
+				string[] roots = GetDriveRoots();
+				string[] folders = GetSearchFolders();
 				foreach (string text in registryKey.GetValueNames())
 				{
 					logHandler(text);
 					if (!Common.FileExists(text, roots, folders))
 					{
-						resultHandler("Missing shared file", registryKey.Name, text, dp.System);
+						resultHandler("Missing shared file", registryKey.Name, text, RegType.System);
 					}
 				}
 			}

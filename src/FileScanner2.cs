@@ -7,7 +7,7 @@ public sealed partial class FileScanner2 : RegistryScanner
 	/// <summary>
 	/// Same shape as the missing-item callbacks of the other scanners.
 	/// </summary>
-	public delegate bool FileResultHandler(string name, string path, string value, dp regType);
+	public delegate bool FileResultHandler(string name, string path, string value, RegType regType);
 
 	private FileLogHandler logHandler;
 

@@ -135,7 +135,7 @@ public static class dn
 	}
 }
 
-public enum dp
+public enum RegType
 {
 	System,
 	User

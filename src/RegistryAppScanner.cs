@@ -10,7 +10,7 @@ public sealed class RegistryAppScanner : RegistryScanner
 {
 	public delegate void ItemFoundHandler(string value);
 
-	public delegate bool ItemMissingHandler(string name, string path, string value, dp regType);
+	public delegate bool ItemMissingHandler(string name, string path, string value, RegType regType);
 
 	private ItemFoundHandler itemFoundHandler;
 
@@ -95,9 +95,9 @@ public sealed class RegistryAppScanner : RegistryScanner
 		// and the scan also ends.
 		try
 		{
-			gs().bsq(ResourceKeys.vz(-905928979));
+			GetScanner().SetCurrentPath(ResourceKeys.vz(-905928979));
 			ScanFolders();
-			gs().bsq(ResourceKeys.vz(-905929006));
+			GetScanner().SetCurrentPath(ResourceKeys.vz(-905929006));
 			ScanApplications();
 		}
 		catch (SecurityException)
@@ -132,9 +132,9 @@ public sealed class RegistryAppScanner : RegistryScanner
 					FoundKeys.Add(text);
 				}
 				itemFoundHandler(text);
-				if (!Common.DirExists(text, brp(), brq()))
+				if (!Common.DirExists(text, GetDriveRoots(), GetSearchFolders()))
 				{
-					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey.Name, text, dp.System);
+					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey.Name, text, RegType.System);
 				}
 			}
 		}
@@ -183,14 +183,14 @@ public sealed class RegistryAppScanner : RegistryScanner
 					// value.
 					if (string.IsNullOrEmpty(value))
 					{
-						itemMissingHandler(StringResources.GetLocalizedString037(), registryKey2.ToString(), string.Empty, dp.System);
+						itemMissingHandler(StringResources.GetLocalizedString037(), registryKey2.ToString(), string.Empty, RegType.System);
 						continue;
 					}
 					// Without the second value, the default value alone must name an existing file.
 					// Otherwise SearchPath on the default value or on the subkey name decides.
 					if (string.IsNullOrEmpty(text3))
 					{
-						if (Common.FileExists(value, brp(), brq()) || Common.FileExists(value, brp(), brq()))
+						if (Common.FileExists(value, GetDriveRoots(), GetSearchFolders()) || Common.FileExists(value, GetDriveRoots(), GetSearchFolders()))
 						{
 							continue;
 						}
@@ -199,7 +199,7 @@ public sealed class RegistryAppScanner : RegistryScanner
 					{
 						continue;
 					}
-					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey2.Name, string.Empty, dp.System);
+					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey2.Name, string.Empty, RegType.System);
 				}
 			}
 		}

@@ -7,7 +7,7 @@ public abstract partial class RegistryScanner
 	/// <summary>
 	/// The scanner that reports progress; a scan runs on its own scanner.
 	/// </summary>
-	protected RegistryScanner gs()
+	protected RegistryScanner GetScanner()
 	{
 		return this;
 	}
@@ -15,7 +15,7 @@ public abstract partial class RegistryScanner
 	/// <summary>
 	/// Keeps the scan's progress line.
 	/// </summary>
-	public void bsq(string text)
+	public void SetCurrentPath(string text)
 	{
 		currentPath = text;
 	}
@@ -24,7 +24,7 @@ public abstract partial class RegistryScanner
 	/// The roots of the drives that can be checked now: ready, and not removable, network or
 	/// CD-ROM drives.
 	/// </summary>
-	protected string[] brp()
+	protected string[] GetDriveRoots()
 	{
 		List<string> roots = new List<string>();
 		foreach (DriveInfo drive in DriveInfo.GetDrives())
@@ -40,7 +40,7 @@ public abstract partial class RegistryScanner
 	/// <summary>
 	/// The folders that a bare file name is looked up in: the PATH variable.
 	/// </summary>
-	protected string[] brq()
+	protected string[] GetSearchFolders()
 	{
 		return (Environment.GetEnvironmentVariable("PATH") ?? string.Empty).Split(new char[] { Path.PathSeparator }, StringSplitOptions.RemoveEmptyEntries);
 	}

@@ -56,7 +56,7 @@ public static class ScanFactory
 		CheckedCount++;
 	}
 
-	private static bool AddResult(RegistryScanner scanner, string name, string path, string value, dp regType)
+	private static bool AddResult(RegistryScanner scanner, string name, string path, string value, RegType regType)
 	{
 		scanner.Results.bru().Add(new ScanNode(name, path, value, regType, scanner.DisplayName()));
 		return true;

@@ -32,7 +32,7 @@ public class ScanNode : CheckStateHolder
 
 	private readonly string problemType;
 
-	private readonly dp regType;
+	private readonly RegType regType;
 
 	private readonly string description;
 
@@ -40,7 +40,7 @@ public class ScanNode : CheckStateHolder
 	{
 	}
 
-	public ScanNode(string problemType, string keyPath, string value, dp regType, string description)
+	public ScanNode(string problemType, string keyPath, string value, RegType regType, string description)
 	{
 		this.problemType = problemType;
 		lh = keyPath;

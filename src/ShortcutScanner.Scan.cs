@@ -49,8 +49,8 @@ public sealed partial class ShortcutScanner
 	{
 		try
 		{
-			string[] roots = brp();
-			string[] folders = brq();
+			string[] roots = GetDriveRoots();
+			string[] folders = GetSearchFolders();
 			foreach (Environment.SpecialFolder special in new Environment.SpecialFolder[] { Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolder.CommonDesktopDirectory, Environment.SpecialFolder.StartMenu, Environment.SpecialFolder.CommonStartMenu })
 			{
 				string folder = Environment.GetFolderPath(special);
@@ -58,7 +58,7 @@ public sealed partial class ShortcutScanner
 				{
 					continue;
 				}
-				gs().bsq(folder);
+				GetScanner().SetCurrentPath(folder);
 				foreach (string shortcut in Directory.GetFiles(folder, "*.lnk", SearchOption.AllDirectories))
 				{
 					logHandler(shortcut);
@@ -69,7 +69,7 @@ public sealed partial class ShortcutScanner
 					}
 					if (!string.IsNullOrEmpty(target) && !Common.FileExists(target, roots, folders) && !Common.DirExists(target, roots, folders))
 					{
-						resultHandler("Broken shortcut", shortcut, target, dp.User);
+						resultHandler("Broken shortcut", shortcut, target, RegType.User);
 					}
 				}
 			}

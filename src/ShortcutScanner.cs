@@ -7,7 +7,7 @@ public sealed partial class ShortcutScanner : RegistryScanner
 	/// </summary>
 	public delegate void ShortcutLogHandler(string value);
 
-	public delegate bool ShortcutResultHandler(string name, string path, string value, dp regType);
+	public delegate bool ShortcutResultHandler(string name, string path, string value, RegType regType);
 
 	private ShortcutLogHandler logHandler;
 

@@ -10,7 +10,7 @@ public sealed class UninstallKeyScanner : RegistryScanner
 {
 	public delegate void KeyFoundHandler(string value);
 
-	public delegate bool KeyMissingHandler(string name, string path, string value, dp regType);
+	public delegate bool KeyMissingHandler(string name, string path, string value, RegType regType);
 
 	private KeyFoundHandler keyFoundHandler;
 
@@ -124,7 +124,7 @@ public sealed class UninstallKeyScanner : RegistryScanner
 		{
 			return;
 		}
-		gs().bsq(ResourceKeys.vz(-905930856) + rootKey.Name + ResourceKeys.vz(-905930724));
+		GetScanner().SetCurrentPath(ResourceKeys.vz(-905930856) + rootKey.Name + ResourceKeys.vz(-905930724));
 		try
 		{
 			string[] subKeyNames = rootKey.GetSubKeyNames();
@@ -141,7 +141,7 @@ public sealed class UninstallKeyScanner : RegistryScanner
 						if (IsEmptyKey(subKey))
 						{
 							// The reported path is the root key name, a separator and the subkey name.
-							keyMissingHandler(StringResources.GetLocalizedString041(), rootKey.Name + ResourceKeys.vz(-905930518) + text, string.Empty, dp.User);
+							keyMissingHandler(StringResources.GetLocalizedString041(), rootKey.Name + ResourceKeys.vz(-905930518) + text, string.Empty, RegType.User);
 						}
 					}
 				}

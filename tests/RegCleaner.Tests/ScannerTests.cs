@@ -10,7 +10,7 @@ public class ScannerTests
 
 	private readonly List<string> missing = new List<string>();
 
-	private bool Missing(string name, string path, string value, dp regType)
+	private bool Missing(string name, string path, string value, RegType regType)
 	{
 		missing.Add(name + "|" + path + "|" + value);
 		return true;
