@@ -76,11 +76,11 @@ public sealed class ContextMenuHost : Form
 			Cursor = Cursors.Default;
 		}
 		int problems = 0;
-		foreach (ScanNode section in ScanFactory.bug().bwh())
+		foreach (ScanNode section in ScanFactory.GetTreeModel().GetNodes())
 		{
-			problems += section.bru().Count;
+			problems += section.GetChildren().Count;
 		}
-		infoPanel.CaptionLabel.Text = string.Format("{0} checked, {1} problems, {2} files", ScanFactory.CheckedCount, problems, ScanFactory.ahz().bwb().Count + ScanFactory.bue().bwb().Count + ScanFactory.buf().arz.Count);
+		infoPanel.CaptionLabel.Text = string.Format("{0} checked, {1} problems, {2} files", ScanFactory.CheckedCount, problems, ScanFactory.GetTempFiles().GetFiles().Count + ScanFactory.GetCacheFiles().GetFiles().Count + ScanFactory.GetRecycleItems().Items.Count);
 		resultsPanel.LoadData(true);
 		resultsPanel.Visible = true;
 		resultsPanel.BringToFront();

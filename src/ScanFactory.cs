@@ -43,7 +43,7 @@ public static class ScanFactory
 		foreach (RegistryScanner scanner in new RegistryScanner[] { appScanner, uninstallScanner, shortcutScanner, fileScanner })
 		{
 			scanner.Scan();
-			model.bwh().Add(scanner.Results);
+			model.GetNodes().Add(scanner.Results);
 		}
 		treeModel = model;
 		tempFiles = new FileScanner(Path.GetTempPath());
@@ -58,26 +58,26 @@ public static class ScanFactory
 
 	private static bool AddResult(RegistryScanner scanner, string name, string path, string value, RegType regType)
 	{
-		scanner.Results.bru().Add(new ScanNode(name, path, value, regType, scanner.DisplayName()));
+		scanner.Results.GetChildren().Add(new ScanNode(name, path, value, regType, scanner.DisplayName()));
 		return true;
 	}
 
-	public static TreeModel bug()
+	public static TreeModel GetTreeModel()
 	{
 		return treeModel;
 	}
 
-	public static FileScanner ahz()
+	public static FileScanner GetTempFiles()
 	{
 		return tempFiles;
 	}
 
-	public static FileScanner bue()
+	public static FileScanner GetCacheFiles()
 	{
 		return cacheFiles;
 	}
 
-	public static ItemCollection buf()
+	public static ItemCollection GetRecycleItems()
 	{
 		return recycleItems;
 	}
@@ -120,7 +120,7 @@ public sealed class FileScanner
 		}
 	}
 
-	public List<FileInfo> bwb()
+	public List<FileInfo> GetFiles()
 	{
 		return files;
 	}
@@ -131,7 +131,7 @@ public sealed class FileScanner
 /// </summary>
 public sealed class ItemCollection
 {
-	public readonly List<ScanItem> arz = new List<ScanItem>();
+	public readonly List<ScanItem> Items = new List<ScanItem>();
 
 	public ItemCollection()
 	{
@@ -140,19 +140,19 @@ public sealed class ItemCollection
 		{
 			return;
 		}
-		foreach (FileInfo file in new FileScanner(drive + Path.DirectorySeparatorChar + "$Recycle.Bin").bwb())
+		foreach (FileInfo file in new FileScanner(drive + Path.DirectorySeparatorChar + "$Recycle.Bin").GetFiles())
 		{
-			arz.Add(new ScanItem(file.FullName));
+			Items.Add(new ScanItem(file.FullName));
 		}
 	}
 }
 
 public sealed class ScanItem
 {
-	public readonly string adi;
+	public readonly string FullPath;
 
 	public ScanItem(string path)
 	{
-		adi = path;
+		FullPath = path;
 	}
 }

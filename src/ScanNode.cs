@@ -8,12 +8,12 @@ public class CheckStateHolder
 {
 	private CheckState checkState = CheckState.Checked;
 
-	public CheckState __n8f3198b26baf60aa4021b01e()
+	public CheckState GetCheckState()
 	{
 		return checkState;
 	}
 
-	public void __n8f3198b26baf60aa4021b01e(CheckState value)
+	public void SetCheckState(CheckState value)
 	{
 		checkState = value;
 	}
@@ -24,9 +24,9 @@ public class CheckStateHolder
 /// </summary>
 public class ScanNode : CheckStateHolder
 {
-	public string lh;
+	public string KeyPath;
 
-	public string li;
+	public string Value;
 
 	private readonly List<ScanNode> children = new List<ScanNode>();
 
@@ -43,23 +43,23 @@ public class ScanNode : CheckStateHolder
 	public ScanNode(string problemType, string keyPath, string value, RegType regType, string description)
 	{
 		this.problemType = problemType;
-		lh = keyPath;
-		li = value;
+		KeyPath = keyPath;
+		Value = value;
 		this.regType = regType;
 		this.description = description;
 	}
 
-	public List<ScanNode> bru()
+	public List<ScanNode> GetChildren()
 	{
 		return children;
 	}
 
-	public string ll()
+	public string GetProblemType()
 	{
 		return problemType;
 	}
 
-	public string bsf()
+	public string GetRegType()
 	{
 		return regType.ToString();
 	}
@@ -67,12 +67,12 @@ public class ScanNode : CheckStateHolder
 	/// <summary>
 	/// The scanners report no sub value.
 	/// </summary>
-	public string lk()
+	public string GetSubValue()
 	{
 		return string.Empty;
 	}
 
-	public string lm()
+	public string GetDescription()
 	{
 		return description;
 	}

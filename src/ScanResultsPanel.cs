@@ -45,10 +45,10 @@ public sealed partial class ScanResultsPanel : UserControl
 
             // The scan sources are fetched again on every load, so the rows always match the
             // current scan results.
-            treeModelInfected = ScanFactory.bug();
-            firstFileScanner = ScanFactory.ahz();
-            secondFileScanner = ScanFactory.bue();
-            itemCollection = ScanFactory.buf();
+            treeModelInfected = ScanFactory.GetTreeModel();
+            firstFileScanner = ScanFactory.GetTempFiles();
+            secondFileScanner = ScanFactory.GetCacheFiles();
+            itemCollection = ScanFactory.GetRecycleItems();
 
             tempDataTable.Columns.Add(ResourceKeys.vz(-905916344), typeof(int));
             tempDataTable.Columns.Add(ResourceKeys.vz(-905916247), typeof(int));
@@ -96,22 +96,22 @@ public sealed partial class ScanResultsPanel : UserControl
         int node_index;
         ScanNode treeEntry;
         DataRow dr;
-        for (node_index = 0; node_index < treeModelInfected.bwh().Count; node_index++)
+        for (node_index = 0; node_index < treeModelInfected.GetNodes().Count; node_index++)
         {
-            treeEntry = treeModelInfected.bwh()[node_index] as ScanNode;
-            foreach (ScanNode entry in treeEntry.bru())
+            treeEntry = treeModelInfected.GetNodes()[node_index] as ScanNode;
+            foreach (ScanNode entry in treeEntry.GetChildren())
             {
                 dr = tempDataTable.NewRow();
                 dr[ResourceKeys.vz(-905916344)] = rowsIndex;
                 dr[ResourceKeys.vz(-905916247)] = node_index;
-                dr[ResourceKeys.vz(-905916304)] = ((CheckStateHolder)entry).__n8f3198b26baf60aa4021b01e();
-                dr[ResourceKeys.vz(-905922896)] = entry.bsf();
+                dr[ResourceKeys.vz(-905916304)] = ((CheckStateHolder)entry).GetCheckState();
+                dr[ResourceKeys.vz(-905922896)] = entry.GetRegType();
                 dr[ResourceKeys.vz(-905916266)] = ImageResources.GetImage031();
-                dr[ResourceKeys.vz(-905922910)] = entry.ll();
-                dr[ResourceKeys.vz(-905922938)] = entry.lh;
-                dr[ResourceKeys.vz(-905922924)] = entry.li;
-                dr[ResourceKeys.vz(-905922919)] = entry.lk();
-                dr[ResourceKeys.vz(-905915526)] = entry.lm();
+                dr[ResourceKeys.vz(-905922910)] = entry.GetProblemType();
+                dr[ResourceKeys.vz(-905922938)] = entry.KeyPath;
+                dr[ResourceKeys.vz(-905922924)] = entry.Value;
+                dr[ResourceKeys.vz(-905922919)] = entry.GetSubValue();
+                dr[ResourceKeys.vz(-905915526)] = entry.GetDescription();
                 tempDataTable.Rows.Add(dr);
                 rowsIndex++;
             }
@@ -120,7 +120,7 @@ public sealed partial class ScanResultsPanel : UserControl
         System.Data.DataRow dr1;
         // File and item rows carry only the row index, icon, type and value; node index and check
         // state stay DBNull.
-        foreach (FileInfo fi in firstFileScanner.bwb())
+        foreach (FileInfo fi in firstFileScanner.GetFiles())
         {
             dr1 = tempDataTable.NewRow();
             dr1[ResourceKeys.vz(-905916344)] = rowsIndex;
@@ -131,7 +131,7 @@ public sealed partial class ScanResultsPanel : UserControl
             rowsIndex++;
         }
         System.Data.DataRow dr2;
-        foreach (FileInfo fi in secondFileScanner.bwb())
+        foreach (FileInfo fi in secondFileScanner.GetFiles())
         {
             dr2 = tempDataTable.NewRow();
             dr2[ResourceKeys.vz(-905916344)] = rowsIndex;
@@ -142,13 +142,13 @@ public sealed partial class ScanResultsPanel : UserControl
             rowsIndex++;
         }
         System.Data.DataRow dr3;
-        foreach (ScanItem item in itemCollection.arz)
+        foreach (ScanItem item in itemCollection.Items)
         {
             dr3 = tempDataTable.NewRow();
             dr3[ResourceKeys.vz(-905916344)] = rowsIndex;
             dr3[ResourceKeys.vz(-905916266)] = ImageResources.GetImage031();
             dr3[ResourceKeys.vz(-905922910)] = ResourceKeys.vz(-905915338);
-            dr3[ResourceKeys.vz(-905922924)] = item.adi;
+            dr3[ResourceKeys.vz(-905922924)] = item.FullPath;
             tempDataTable.Rows.Add(dr3);
             rowsIndex++;
         }
@@ -185,7 +185,7 @@ public sealed partial class ScanResultsPanel : UserControl
                 }
                 // The entry position is derived from row order. Example: rows with node indexes
                 // 0,0,1,1,1 map to entries 0,1 of node 0 and then entries 0,1,2 of node 1.
-                treeModelInfected.bwh()[nodeIndex].bru()[entryIndex].__n8f3198b26baf60aa4021b01e((CheckState)tempDataTable.Rows[i][ResourceKeys.vz(-905916304)]);
+                treeModelInfected.GetNodes()[nodeIndex].GetChildren()[entryIndex].SetCheckState((CheckState)tempDataTable.Rows[i][ResourceKeys.vz(-905916304)]);
 
                 entryIndex++;
             }
@@ -238,18 +238,18 @@ public sealed partial class ScanResultsPanel : UserControl
             dataTable.Columns.Add(ResourceKeys.vz(-905915526), typeof(string));
             // The export is built from the tree model and not from the grid, so it lists only tree
             // entries. File and item rows are left out, and check states are not saved.
-            for (int index1 = 0; index1 < treeModelInfected.bwh().Count; ++index1)
+            for (int index1 = 0; index1 < treeModelInfected.GetNodes().Count; ++index1)
             {
-                ScanNode treeEntry = treeModelInfected.bwh()[index1] as ScanNode;
-                foreach (ScanNode on in treeEntry.bru())
+                ScanNode treeEntry = treeModelInfected.GetNodes()[index1] as ScanNode;
+                foreach (ScanNode on in treeEntry.GetChildren())
                 {
                     DataRow row = dataTable.NewRow();
-                    row[ResourceKeys.vz(-905922896)] = on.bsf();
-                    row[ResourceKeys.vz(-905922910)] = on.ll();
-                    row[ResourceKeys.vz(-905922938)] = on.lh;
-                    row[ResourceKeys.vz(-905922924)] = on.li;
-                    row[ResourceKeys.vz(-905922919)] = on.lk();
-                    row[ResourceKeys.vz(-905915526)] = on.lm();
+                    row[ResourceKeys.vz(-905922896)] = on.GetRegType();
+                    row[ResourceKeys.vz(-905922910)] = on.GetProblemType();
+                    row[ResourceKeys.vz(-905922938)] = on.KeyPath;
+                    row[ResourceKeys.vz(-905922924)] = on.Value;
+                    row[ResourceKeys.vz(-905922919)] = on.GetSubValue();
+                    row[ResourceKeys.vz(-905915526)] = on.GetDescription();
 
                     dataTable.Rows.Add(row);
                 }

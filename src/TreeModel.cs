@@ -29,7 +29,7 @@ public class TreeModel : TreeEvents
 {
 	private readonly List<ScanNode> nodes = new List<ScanNode>();
 
-	public List<ScanNode> bwh()
+	public List<ScanNode> GetNodes()
 	{
 		return nodes;
 	}

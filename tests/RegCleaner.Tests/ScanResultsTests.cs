@@ -34,14 +34,14 @@ public class ScanResultsTests
 			panel.LoadData(true);
 			DataTable table = (DataTable)panel.Controls.OfType<KryptonDataGridView>().Single().DataSource;
 
-			ScanNode[] findings = ScanFactory.bug().bwh().SelectMany(section => section.bru()).ToArray();
+			ScanNode[] findings = ScanFactory.GetTreeModel().GetNodes().SelectMany(section => section.GetChildren()).ToArray();
 			Assert.Equal(3, findings.Length);
-			int fileCount = ScanFactory.ahz().bwb().Count + ScanFactory.bue().bwb().Count;
+			int fileCount = ScanFactory.GetTempFiles().GetFiles().Count + ScanFactory.GetCacheFiles().GetFiles().Count;
 			Assert.Equal(findings.Length + fileCount + 1, table.Rows.Count);
 			for (int i = 0; i < findings.Length; i++)
 			{
-				Assert.Equal(findings[i].lh, table.Rows[i]["-905922938"]);
-				Assert.Equal(findings[i].li, table.Rows[i]["-905922924"]);
+				Assert.Equal(findings[i].KeyPath, table.Rows[i]["-905922938"]);
+				Assert.Equal(findings[i].Value, table.Rows[i]["-905922924"]);
 			}
 			Assert.Equal(new object[] { 0, 0, 1 }, table.Rows.Cast<DataRow>().Take(3).Select(row => row["-905916247"]).ToArray());
 			Assert.Equal(recycled, table.Rows[table.Rows.Count - 1]["-905922924"]);
@@ -54,7 +54,7 @@ public class ScanResultsTests
 
 			table.Rows[1]["-905916304"] = CheckState.Unchecked;
 			panel.ApplySelections();
-			Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked, CheckState.Checked }, findings.Select(node => node.__n8f3198b26baf60aa4021b01e()).ToArray());
+			Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked, CheckState.Checked }, findings.Select(node => node.GetCheckState()).ToArray());
 			Assert.False(panel.Visible);
 		}
 		finally
