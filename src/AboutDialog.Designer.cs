@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 public sealed partial class AboutDialog
 {
-	private void gf()
+	private void InitializeComponent()
 	{
 		logoPicture = new PictureBox();
 		versionLabel = new KryptonLabel();

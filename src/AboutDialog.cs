@@ -25,7 +25,7 @@ public sealed partial class AboutDialog : Form
 
 	public AboutDialog()
 	{
-		gf();
+		InitializeComponent();
 		// Labels get their final text before centering, so the sizes read below reflect that text.
 		descriptionLabel.Text = (StringResources.GetLocalizedString004());
 		versionLabel.Text = (string.Format(ResourceKeys.vz(-905931488), Common.VersionString, dn.ajt() ? ResourceKeys.vz(-905931520) : ResourceKeys.vz(-905931460), Setup.LabelSetup.LabelName));

@@ -10,7 +10,7 @@ public sealed class ActionButton : KryptonButton
 	/// <summary>
 	/// Sets the text colour.
 	/// </summary>
-	public void ql(Color color)
+	public void SetTextColor(Color color)
 	{
 		StateCommon.Content.ShortText.Color1 = color;
 	}
@@ -18,7 +18,7 @@ public sealed class ActionButton : KryptonButton
 	/// <summary>
 	/// Adds a click handler.
 	/// </summary>
-	public void ql(EventHandler handler)
+	public void AddClickHandler(EventHandler handler)
 	{
 		Click += handler;
 	}

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 public sealed partial class InfoPanel
 {
-	private void brr()
+	private void InitializeComponent()
 	{
 		backgroundPicture = new PictureBox();
 		logoPicture = new PictureBox();

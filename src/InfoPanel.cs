@@ -53,7 +53,7 @@ public sealed partial class InfoPanel : UserControl
 	public InfoPanel()
 	{
 		// Designer setup runs first, then the localized texts replace whatever it assigned.
-		brr();
+		InitializeComponent();
 		descriptionLabel.Text = (StringResources.GetLocalizedString023());
 		statusButton.Text = (StringResources.GetLocalizedString208());
 		noticeLabel.Text = (StringResources.GetLocalizedString233());

@@ -109,8 +109,8 @@ partial class ScanResultsPanel
         this.kryptonButtonCancel.Name = "kryptonButtonCancel";
         this.kryptonButtonCancel.Size = new System.Drawing.Size(136, 31);
         this.kryptonButtonCancel.TabIndex = 52;
-        this.kryptonButtonCancel.ql(System.Drawing.Color.White);
-        this.kryptonButtonCancel.ql(new System.EventHandler(this.OnCancelClick));
+        this.kryptonButtonCancel.SetTextColor(System.Drawing.Color.White);
+        this.kryptonButtonCancel.AddClickHandler(new System.EventHandler(this.OnCancelClick));
         // 
         // kryptonButtonClean
         // 
@@ -119,8 +119,8 @@ partial class ScanResultsPanel
         this.kryptonButtonClean.Name = "kryptonButtonClean";
         this.kryptonButtonClean.Size = new System.Drawing.Size(136, 31);
         this.kryptonButtonClean.TabIndex = 51;
-        this.kryptonButtonClean.ql(System.Drawing.Color.White);
-        this.kryptonButtonClean.ql(new System.EventHandler(this.OnCleanClick));
+        this.kryptonButtonClean.SetTextColor(System.Drawing.Color.White);
+        this.kryptonButtonClean.AddClickHandler(new System.EventHandler(this.OnCleanClick));
         // 
         // colCheckBox
         // 
