@@ -27,28 +27,28 @@ public sealed class ConfirmButtonPanel : UserControl
 	/// </summary>
 	public void AddClickHandler(EventHandler handler)
 	{
-		EventHandler eventHandler = clickHandler;
-		EventHandler eventHandler2;
+		EventHandler current = clickHandler;
+		EventHandler previous;
 		do
 		{
-			eventHandler2 = eventHandler;
-			EventHandler value = (EventHandler)Delegate.Combine(eventHandler2, handler);
-			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref clickHandler, value, eventHandler2);
+			previous = current;
+			EventHandler value = (EventHandler)Delegate.Combine(previous, handler);
+			current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref clickHandler, value, previous);
 		}
-		while ((object)eventHandler != eventHandler2);
+		while ((object)current != previous);
 	}
 
 	public void RemoveClickHandler(EventHandler handler)
 	{
-		EventHandler eventHandler = clickHandler;
-		EventHandler eventHandler2;
+		EventHandler current = clickHandler;
+		EventHandler previous;
 		do
 		{
-			eventHandler2 = eventHandler;
-			EventHandler value = (EventHandler)Delegate.Remove(eventHandler2, handler);
-			eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref clickHandler, value, eventHandler2);
+			previous = current;
+			EventHandler value = (EventHandler)Delegate.Remove(previous, handler);
+			current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref clickHandler, value, previous);
 		}
-		while ((object)eventHandler != eventHandler2);
+		while ((object)current != previous);
 	}
 
 	/// <summary>

@@ -60,12 +60,12 @@ public sealed partial class FileScanner2
 				GetScanner().SetCurrentPath(registryKey.Name);
 				string[] roots = GetDriveRoots();
 				string[] folders = GetSearchFolders();
-				foreach (string text in registryKey.GetValueNames())
+				foreach (string file in registryKey.GetValueNames())
 				{
-					logHandler(text);
-					if (!Common.FileExists(text, roots, folders))
+					logHandler(file);
+					if (!Common.FileExists(file, roots, folders))
 					{
-						resultHandler("Missing shared file", registryKey.Name, text, RegType.System);
+						resultHandler("Missing shared file", registryKey.Name, file, RegType.System);
 					}
 				}
 			}

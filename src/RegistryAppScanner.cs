@@ -124,17 +124,17 @@ public sealed class RegistryAppScanner : RegistryScanner
 		}
 		try
 		{
-			foreach (string text in registryKey.GetValueNames())
+			foreach (string folder in registryKey.GetValueNames())
 			{
 				// Count <= 100 allows adds at counts 0 through 100, so the list stops at 101 names.
 				if (FoundKeys.Count <= 100)
 				{
-					FoundKeys.Add(text);
+					FoundKeys.Add(folder);
 				}
-				itemFoundHandler(text);
-				if (!Common.DirExists(text, GetDriveRoots(), GetSearchFolders()))
+				itemFoundHandler(folder);
+				if (!Common.DirExists(folder, GetDriveRoots(), GetSearchFolders()))
 				{
-					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey.Name, text, RegType.System);
+					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey.Name, folder, RegType.System);
 				}
 			}
 		}
@@ -155,51 +155,51 @@ public sealed class RegistryAppScanner : RegistryScanner
 		{
 			string[] subKeyNames = registryKey.GetSubKeyNames();
 			string[] array = subKeyNames;
-			foreach (string text in array)
+			foreach (string subKeyName in array)
 			{
-				using (RegistryKey registryKey2 = registryKey.OpenSubKey(text))
+				using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
 				{
-					if (registryKey2 == null)
+					if (subKey == null)
 					{
 						continue;
 					}
-					string text2 = registryKey2.ToString();
+					string keyName = subKey.ToString();
 					if (FoundKeys.Count <= 100)
 					{
-						FoundKeys.Add(text2);
+						FoundKeys.Add(keyName);
 					}
-					itemFoundHandler(text2);
+					itemFoundHandler(keyName);
 					// A missing value converts to 0 and the entry is scanned. A non-numeric value throws
 					// and ends the whole scan.
-					int num = Convert.ToInt32(registryKey2.GetValue(ResourceKeys.vz(-905930345)));
+					int skip = Convert.ToInt32(subKey.GetValue(ResourceKeys.vz(-905930345)));
 					// Skipped subkeys are still counted as found.
-					if (num == 1)
+					if (skip == 1)
 					{
 						continue;
 					}
-					string value = registryKey2.GetValue(string.Empty) as string;
-					string text3 = registryKey2.GetValue(ResourceKeys.vz(-905930251)) as string;
+					string value = subKey.GetValue(string.Empty) as string;
+					string searchFolders = subKey.GetValue(ResourceKeys.vz(-905930251)) as string;
 					// With no default value, the entry is reported with the subkey path and an empty
 					// value.
 					if (string.IsNullOrEmpty(value))
 					{
-						itemMissingHandler(StringResources.GetLocalizedString037(), registryKey2.ToString(), string.Empty, RegType.System);
+						itemMissingHandler(StringResources.GetLocalizedString037(), subKey.ToString(), string.Empty, RegType.System);
 						continue;
 					}
 					// Without the second value, the default value alone must name an existing file.
 					// Otherwise SearchPath on the default value or on the subkey name decides.
-					if (string.IsNullOrEmpty(text3))
+					if (string.IsNullOrEmpty(searchFolders))
 					{
 						if (Common.FileExists(value, GetDriveRoots(), GetSearchFolders()) || Common.FileExists(value, GetDriveRoots(), GetSearchFolders()))
 						{
 							continue;
 						}
 					}
-					else if (Common.SearchPath(value, text3) || (Common.SearchPath(text, text3)))
+					else if (Common.SearchPath(value, searchFolders) || (Common.SearchPath(subKeyName, searchFolders)))
 					{
 						continue;
 					}
-					itemMissingHandler(StringResources.GetLocalizedString038(), registryKey2.Name, string.Empty, RegType.System);
+					itemMissingHandler(StringResources.GetLocalizedString038(), subKey.Name, string.Empty, RegType.System);
 				}
 			}
 		}

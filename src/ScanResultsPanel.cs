@@ -241,15 +241,15 @@ public sealed partial class ScanResultsPanel : UserControl
             for (int index1 = 0; index1 < treeModelInfected.GetNodes().Count; ++index1)
             {
                 ScanNode treeEntry = treeModelInfected.GetNodes()[index1] as ScanNode;
-                foreach (ScanNode on in treeEntry.GetChildren())
+                foreach (ScanNode entry in treeEntry.GetChildren())
                 {
                     DataRow row = dataTable.NewRow();
-                    row[ResourceKeys.vz(-905922896)] = on.GetRegType();
-                    row[ResourceKeys.vz(-905922910)] = on.GetProblemType();
-                    row[ResourceKeys.vz(-905922938)] = on.KeyPath;
-                    row[ResourceKeys.vz(-905922924)] = on.Value;
-                    row[ResourceKeys.vz(-905922919)] = on.GetSubValue();
-                    row[ResourceKeys.vz(-905915526)] = on.GetDescription();
+                    row[ResourceKeys.vz(-905922896)] = entry.GetRegType();
+                    row[ResourceKeys.vz(-905922910)] = entry.GetProblemType();
+                    row[ResourceKeys.vz(-905922938)] = entry.KeyPath;
+                    row[ResourceKeys.vz(-905922924)] = entry.Value;
+                    row[ResourceKeys.vz(-905922919)] = entry.GetSubValue();
+                    row[ResourceKeys.vz(-905915526)] = entry.GetDescription();
 
                     dataTable.Rows.Add(row);
                 }

@@ -219,8 +219,8 @@ public sealed partial class StartupPanel : UserControl
             StartupItem item = new StartupItem(EntryKind.Registry);
             // Each value's data is converted with ToString, so non-string values are shown in
             // their ToString form.
-            string text = registryKey.GetValue(name).ToString();
-            item.setValue(text);
+            string data = registryKey.GetValue(name).ToString();
+            item.setValue(data);
             item.setName(name);
             // The path field doubles as the category tag that itemEnable and itemDisable switch
             // on: "HKCU", "HKLM", "link", "url" or "schedule".
@@ -247,12 +247,12 @@ public sealed partial class StartupPanel : UserControl
         }
         // Every file is read, so a shortcut that was disabled by renaming it to .url is listed
         // again and can be enabled.
-        foreach (string text in Directory.GetFiles(path))
+        foreach (string file in Directory.GetFiles(path))
         {
-            if (Path.GetExtension(text) == ".lnk" || Path.GetExtension(text) == ".dat" || Path.GetExtension(text) == ".url")
+            if (Path.GetExtension(file) == ".lnk" || Path.GetExtension(file) == ".dat" || Path.GetExtension(file) == ".url")
             {
                 StartupItem item = new StartupItem(EntryKind.StartupFolder);
-                item.setValue(text);
+                item.setValue(file);
                 // The tag records which folder the file came from, not the file's extension.
                 item.setPath((root == "link") ? "link" : "url");
                 this.repairEntries.Add(item);
@@ -321,11 +321,11 @@ public sealed partial class StartupPanel : UserControl
                 }
                 else
                 {
-                    FileVersionInfo versionInfo2 = FileVersionInfo.GetVersionInfo(location);
-                    this.label21.Text = versionInfo2.CompanyName;
-                    this.label13.Text = versionInfo2.ProductName;
-                    this.label20.Text = versionInfo2.FileDescription;
-                    this.label19.Text = versionInfo2.FileVersion;
+                    FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(location);
+                    this.label21.Text = versionInfo.CompanyName;
+                    this.label13.Text = versionInfo.ProductName;
+                    this.label20.Text = versionInfo.FileDescription;
+                    this.label19.Text = versionInfo.FileVersion;
                     this.label18.Text = value;
                     this.label10.Visible = false;
                     this.label11.Visible = false;
@@ -349,9 +349,8 @@ public sealed partial class StartupPanel : UserControl
 
     private void kryptonPanel1_Click(object sender, EventArgs e)
     {
-        foreach (object obj in this.listView1.Items)
+        foreach (ListViewItem listViewItem in this.listView1.Items)
         {
-            ListViewItem listViewItem = (ListViewItem)obj;
             StartupItem item = listViewItem.Tag as StartupItem;
             // Only rows whose checkbox differs from the state read at load time are written, so
             // unchanged entries cause no registry, file or task changes.
@@ -455,8 +454,8 @@ public sealed partial class StartupPanel : UserControl
     private void itemEnable(StartupItem entry)
     {
         RegistryKey registryKey = null;
-        string text = string.Empty;
-        string text2 = string.Empty;
+        string location = string.Empty;
+        string destFileName = string.Empty;
         try
         {
             string category;
@@ -475,16 +474,16 @@ public sealed partial class StartupPanel : UserControl
                 }
                 else if (category == "link" || category == "url")
                 {
-                    text = entry.getLocation();
-                    if (File.Exists(text))
+                    location = entry.getLocation();
+                    if (File.Exists(location))
                     {
-                        File.SetAttributes(text, FileAttributes.Normal);
-                        if (Path.GetExtension(text) == ".url")
+                        File.SetAttributes(location, FileAttributes.Normal);
+                        if (Path.GetExtension(location) == ".url")
                         {
                             // Enabling reverses the rename, turning "Startup\Foo.url" back into
                             // "Startup\Foo.lnk". A file that is not .url is left untouched.
-                            text2 = Path.ChangeExtension(Path.GetFullPath(text), ".lnk");
-                            File.Move(text, text2);
+                            destFileName = Path.ChangeExtension(Path.GetFullPath(location), ".lnk");
+                            File.Move(location, destFileName);
                         }
                     }
                 }

@@ -108,10 +108,10 @@ public sealed class UninstallKeyScanner : RegistryScanner
 			Logger.WriteErrorLog(string.Format(ResourceKeys.vz(-905930747), ex.Message), 0);
 			Console.WriteLine(ex.Message);
 		}
-		catch (Exception ex2)
+		catch (Exception ex)
 		{
-			Logger.WriteErrorLog(string.Format(ResourceKeys.vz(-905930747), ex2.Message), 0);
-			Console.WriteLine(ex2.Message);
+			Logger.WriteErrorLog(string.Format(ResourceKeys.vz(-905930747), ex.Message), 0);
+			Console.WriteLine(ex.Message);
 		}
 	}
 
@@ -129,19 +129,19 @@ public sealed class UninstallKeyScanner : RegistryScanner
 		{
 			string[] subKeyNames = rootKey.GetSubKeyNames();
 			string[] array = subKeyNames;
-			foreach (string text in array)
+			foreach (string subKeyName in array)
 			{
 				// Seven fixed names and one built from LabelNameNoSpace are never checked or counted
 				// as found.
-				if (text != ResourceKeys.vz(-905930637) && text != ResourceKeys.vz(-905930685) && text != ResourceKeys.vz(-905930670) && text != ResourceKeys.vz(-905930592) && text != ResourceKeys.vz(-905930956) && text != ResourceKeys.vz(-905930569) && text != ResourceKeys.vz(-905930612) && text != string.Format(ResourceKeys.vz(-905930600), Setup.LabelSetup.LabelNameNoSpace))
+				if (subKeyName != ResourceKeys.vz(-905930637) && subKeyName != ResourceKeys.vz(-905930685) && subKeyName != ResourceKeys.vz(-905930670) && subKeyName != ResourceKeys.vz(-905930592) && subKeyName != ResourceKeys.vz(-905930956) && subKeyName != ResourceKeys.vz(-905930569) && subKeyName != ResourceKeys.vz(-905930612) && subKeyName != string.Format(ResourceKeys.vz(-905930600), Setup.LabelSetup.LabelNameNoSpace))
 				{
 					// Opened writable. Without write access this throws and the scan stops.
-					using (RegistryKey subKey = rootKey.OpenSubKey(text, true))
+					using (RegistryKey subKey = rootKey.OpenSubKey(subKeyName, true))
 					{
 						if (IsEmptyKey(subKey))
 						{
 							// The reported path is the root key name, a separator and the subkey name.
-							keyMissingHandler(StringResources.GetLocalizedString041(), rootKey.Name + ResourceKeys.vz(-905930518) + text, string.Empty, RegType.User);
+							keyMissingHandler(StringResources.GetLocalizedString041(), rootKey.Name + ResourceKeys.vz(-905930518) + subKeyName, string.Empty, RegType.User);
 						}
 					}
 				}
@@ -163,20 +163,20 @@ public sealed class UninstallKeyScanner : RegistryScanner
 		{
 			return false;
 		}
-		string text = key.ToString();
+		string keyName = key.ToString();
 		if (FoundKeys.Count <= 100)
 		{
-			FoundKeys.Add(text);
+			FoundKeys.Add(keyName);
 		}
-		keyFoundHandler(text);
-		int num = key.ValueCount;
+		keyFoundHandler(keyName);
+		int valueCount = key.ValueCount;
 		int subKeyCount = key.SubKeyCount;
 		// A key with no counted values but a default value is treated as holding one value, so it
 		// is not empty.
 		if (key.ValueCount == 0 && key.GetValue(string.Empty) != null)
 		{
-			num = 1;
+			valueCount = 1;
 		}
-		return num == 0 && subKeyCount == 0;
+		return valueCount == 0 && subKeyCount == 0;
 	}
 }
