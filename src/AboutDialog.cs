@@ -27,11 +27,11 @@ public sealed partial class AboutDialog : Form
 	{
 		InitializeComponent();
 		// Labels get their final text before centering, so the sizes read below reflect that text.
-		descriptionLabel.Text = (StringResources.GetLocalizedString004());
-		versionLabel.Text = (string.Format(ResourceKeys.vz(-905931488), Common.VersionString, dn.ajt() ? ResourceKeys.vz(-905931520) : ResourceKeys.vz(-905931460), Setup.LabelSetup.LabelName));
-		editionLabel.Text = (string.Format(StringResources.GetLocalizedString001(), dn.ajt() ? StringResources.GetLocalizedString002() : StringResources.GetLocalizedString003(), Setup.LabelSetup.LabelName));
-		companyLabel.Text = (string.Format(ResourceKeys.vz(-905931498), Setup.LabelSetup.CompanyName));
-		copyrightLabel.Text = (string.Format(ResourceKeys.vz(-905931396), Setup.LabelSetup.LabelName, Setup.LabelSetup.CompanyName));
+		descriptionLabel.Text = StringResources.GetLocalizedString004();
+		versionLabel.Text = string.Format(ResourceKeys.vz(-905931488), Common.VersionString, dn.ajt() ? ResourceKeys.vz(-905931520) : ResourceKeys.vz(-905931460), Setup.LabelSetup.LabelName);
+		editionLabel.Text = string.Format(StringResources.GetLocalizedString001(), dn.ajt() ? StringResources.GetLocalizedString002() : StringResources.GetLocalizedString003(), Setup.LabelSetup.LabelName);
+		companyLabel.Text = string.Format(ResourceKeys.vz(-905931498), Setup.LabelSetup.CompanyName);
+		copyrightLabel.Text = string.Format(ResourceKeys.vz(-905931396), Setup.LabelSetup.LabelName, Setup.LabelSetup.CompanyName);
 		// With no anchor, a later resize moves these labels by half the size change, which keeps
 		// them centered.
 		versionLabel.Anchor = AnchorStyles.None;

@@ -18,7 +18,7 @@ public sealed class ButtonPanel : UserControl
 	{
 		InitializeComponent();
 		// Replaces the placeholder text set in InitializeComponent.
-		button.Text = (StringResources.GetLocalizedString183());
+		button.Text = StringResources.GetLocalizedString183();
 	}
 
 	protected override void Dispose(bool disposing)
@@ -107,7 +107,7 @@ public sealed class ButtonPanel : UserControl
 		}
 		set
 		{
-			button.Text = (value);
+			button.Text = value;
 		}
 	}
 

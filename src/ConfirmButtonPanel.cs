@@ -18,7 +18,7 @@ public sealed class ConfirmButtonPanel : UserControl
 	{
 		InitializeComponent();
 		// Localized text overrides the placeholder from InitializeComponent.
-		button.Text = (StringResources.GetLocalizedString175());
+		button.Text = StringResources.GetLocalizedString175();
 	}
 
 	/// <summary>
@@ -70,7 +70,7 @@ public sealed class ConfirmButtonPanel : UserControl
 		}
 		set
 		{
-			button.Text = (value);
+			button.Text = value;
 		}
 	}
 

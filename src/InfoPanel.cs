@@ -54,9 +54,9 @@ public sealed partial class InfoPanel : UserControl
 	{
 		// Designer setup runs first, then the localized texts replace whatever it assigned.
 		InitializeComponent();
-		descriptionLabel.Text = (StringResources.GetLocalizedString023());
-		statusButton.Text = (StringResources.GetLocalizedString208());
-		noticeLabel.Text = (StringResources.GetLocalizedString233());
+		descriptionLabel.Text = StringResources.GetLocalizedString023();
+		statusButton.Text = StringResources.GetLocalizedString208();
+		noticeLabel.Text = StringResources.GetLocalizedString233();
 	}
 
 	/// <summary>

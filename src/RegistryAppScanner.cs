@@ -73,13 +73,11 @@ public sealed class RegistryAppScanner : RegistryScanner
 		while ((object)current != previous);
 	}
 
-	[System.Runtime.CompilerServices.SpecialName]
 	public override string DisplayName()
 	{
 		return StringResources.GetLocalizedString039();
 	}
 
-	[System.Runtime.CompilerServices.SpecialName]
 	public override string KeyPath()
 	{
 		return ResourceKeys.vz(-905929067);
@@ -153,9 +151,7 @@ public sealed class RegistryAppScanner : RegistryScanner
 		}
 		try
 		{
-			string[] subKeyNames = registryKey.GetSubKeyNames();
-			string[] array = subKeyNames;
-			foreach (string subKeyName in array)
+			foreach (string subKeyName in registryKey.GetSubKeyNames())
 			{
 				using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
 				{
@@ -190,12 +186,12 @@ public sealed class RegistryAppScanner : RegistryScanner
 					// Otherwise SearchPath on the default value or on the subkey name decides.
 					if (string.IsNullOrEmpty(searchFolders))
 					{
-						if (Common.FileExists(value, GetDriveRoots(), GetSearchFolders()) || Common.FileExists(value, GetDriveRoots(), GetSearchFolders()))
+						if (Common.FileExists(value, GetDriveRoots(), GetSearchFolders()))
 						{
 							continue;
 						}
 					}
-					else if (Common.SearchPath(value, searchFolders) || (Common.SearchPath(subKeyName, searchFolders)))
+					else if (Common.SearchPath(value, searchFolders) || Common.SearchPath(subKeyName, searchFolders))
 					{
 						continue;
 					}

@@ -22,7 +22,7 @@ public abstract partial class RegistryScanner
 	/// </summary>
 	public override string ToString()
 	{
-		return (string)DisplayName().Clone();
+		return DisplayName();
 	}
 
 	public abstract string DisplayName();

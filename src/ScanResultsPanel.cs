@@ -98,13 +98,13 @@ public sealed partial class ScanResultsPanel : UserControl
         DataRow dr;
         for (node_index = 0; node_index < treeModelInfected.GetNodes().Count; node_index++)
         {
-            treeEntry = treeModelInfected.GetNodes()[node_index] as ScanNode;
+            treeEntry = treeModelInfected.GetNodes()[node_index];
             foreach (ScanNode entry in treeEntry.GetChildren())
             {
                 dr = tempDataTable.NewRow();
                 dr[ResourceKeys.vz(-905916344)] = rowsIndex;
                 dr[ResourceKeys.vz(-905916247)] = node_index;
-                dr[ResourceKeys.vz(-905916304)] = ((CheckStateHolder)entry).GetCheckState();
+                dr[ResourceKeys.vz(-905916304)] = entry.GetCheckState();
                 dr[ResourceKeys.vz(-905922896)] = entry.GetRegType();
                 dr[ResourceKeys.vz(-905916266)] = ImageResources.GetImage031();
                 dr[ResourceKeys.vz(-905922910)] = entry.GetProblemType();
@@ -240,7 +240,7 @@ public sealed partial class ScanResultsPanel : UserControl
             // entries. File and item rows are left out, and check states are not saved.
             for (int index1 = 0; index1 < treeModelInfected.GetNodes().Count; ++index1)
             {
-                ScanNode treeEntry = treeModelInfected.GetNodes()[index1] as ScanNode;
+                ScanNode treeEntry = treeModelInfected.GetNodes()[index1];
                 foreach (ScanNode entry in treeEntry.GetChildren())
                 {
                     DataRow row = dataTable.NewRow();

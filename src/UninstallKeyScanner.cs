@@ -73,13 +73,11 @@ public sealed class UninstallKeyScanner : RegistryScanner
 		while ((object)current != previous);
 	}
 
-	[System.Runtime.CompilerServices.SpecialName]
 	public override string DisplayName()
 	{
 		return StringResources.GetLocalizedString040();
 	}
 
-	[System.Runtime.CompilerServices.SpecialName]
 	public override string KeyPath()
 	{
 		return ResourceKeys.vz(-905930248);
@@ -127,9 +125,7 @@ public sealed class UninstallKeyScanner : RegistryScanner
 		GetScanner().SetCurrentPath(ResourceKeys.vz(-905930856) + rootKey.Name + ResourceKeys.vz(-905930724));
 		try
 		{
-			string[] subKeyNames = rootKey.GetSubKeyNames();
-			string[] array = subKeyNames;
-			foreach (string subKeyName in array)
+			foreach (string subKeyName in rootKey.GetSubKeyNames())
 			{
 				// Seven fixed names and one built from LabelNameNoSpace are never checked or counted
 				// as found.
