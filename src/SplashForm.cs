@@ -9,12 +9,10 @@ using System.Windows.Forms;
 
 public sealed class SplashForm : Form
 {
-    // Fields
     private IContainer components;
     private KryptonWrapLabel titleLabel;
     private PictureBox logoPictureBox;
 
-    // Methods
     public SplashForm()
     {
         this.InitializeComponent();
@@ -40,27 +38,27 @@ public sealed class SplashForm : Form
         ((System.ComponentModel.ISupportInitialize)this.logoPictureBox).BeginInit();
         base.SuspendLayout();
         this.titleLabel.AutoSize = false;
-        this.titleLabel.Font = new System.Drawing.Font(ResourceKeys.vz(-905931386), 16f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+        this.titleLabel.Font = new System.Drawing.Font(ResourceKeys.vz(-905931386), 16f, FontStyle.Bold, GraphicsUnit.Point, 238);
         this.titleLabel.ForeColor = System.Drawing.Color.DarkRed;
-        this.titleLabel.Location = new System.Drawing.Point(0x7f, 0x55);
+        this.titleLabel.Location = new System.Drawing.Point(127, 85);
         this.titleLabel.Name = ResourceKeys.vz(-905931308);
-        this.titleLabel.Size = new System.Drawing.Size(0x162, 0x92);
-        this.titleLabel.StateCommon.Font = new System.Drawing.Font(ResourceKeys.vz(-905931386), 16f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
+        this.titleLabel.Size = new System.Drawing.Size(354, 146);
+        this.titleLabel.StateCommon.Font = new System.Drawing.Font(ResourceKeys.vz(-905931386), 16f, FontStyle.Bold, GraphicsUnit.Point, 238);
         this.titleLabel.StateCommon.TextColor = System.Drawing.Color.DarkRed;
         this.titleLabel.Text = ResourceKeys.vz(-905905477);
         this.titleLabel.TextAlign = ContentAlignment.TopCenter;
         this.logoPictureBox.BackColor = System.Drawing.Color.Transparent;
         this.logoPictureBox.Image = ImageResources.GetImage139();
-        this.logoPictureBox.Location = new System.Drawing.Point(0x1b, 0x55);
+        this.logoPictureBox.Location = new System.Drawing.Point(27, 85);
         this.logoPictureBox.Name = ResourceKeys.vz(-905905410);
-        this.logoPictureBox.Size = new System.Drawing.Size(100, 0x53);
-        this.logoPictureBox.TabIndex = 0x3b;
+        this.logoPictureBox.Size = new System.Drawing.Size(100, 83);
+        this.logoPictureBox.TabIndex = 59;
         this.logoPictureBox.TabStop = false;
         base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
         this.BackgroundImage = ImageResources.GetImage025();
         this.BackgroundImageLayout = ImageLayout.Stretch;
-        this.ClientSize = new System.Drawing.Size(510, 0x138);
+        this.ClientSize = new System.Drawing.Size(510, 312);
         base.Controls.Add(this.logoPictureBox);
         base.Controls.Add(this.titleLabel);
         this.DoubleBuffered = true;
@@ -80,7 +78,7 @@ public sealed class SplashForm : Form
         // Closes only on a left click inside the close corner: Y from 6 to 22 and X from 486 to
         // 499, in client pixels of the 510-wide form. Moving or resizing the background image
         // needs these bounds kept in step.
-        if ((((e.Button == MouseButtons.Left) && (e.Y >= 6)) && (e.Y < 0x17)) && ((e.X > 0x1e5) && (e.X < 500)))
+        if (e.Button == MouseButtons.Left && e.Y >= 6 && e.Y < 23 && e.X > 485 && e.X < 500)
         {
             this.Close();
         }

@@ -9,13 +9,11 @@ using System.Runtime.CompilerServices;
 /// </summary>
 public class TreeEvents : TreeModelBase
 {
-    // Events
     public event EventHandler<TreeModelEventArgs> NodesChanged;
     public event EventHandler<TreePathEventArgs> PathChanged;
     public event EventHandler<TreeModelEventArgs> NodesInserted;
     public event EventHandler<TreeModelEventArgs> NodesRemoved;
 
-    // Methods
     protected TreeEvents()
     {
     }

@@ -1,10 +1,8 @@
 public sealed class TreePath
 {
-    // Fields
     private object[] items;
     public static readonly TreePath Empty;
 
-    // Methods
     static TreePath()
     {
         TreePath.Empty = new TreePath();
